@@ -1,0 +1,2 @@
+public class CustomUnitySingletonPersistent<T> : CustomUnitySingleton<T> where T : CustomUnitySingletonPersistent<T> {
+}

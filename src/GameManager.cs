@@ -1,0 +1,3 @@
+public class GameManager : CustomUnitySingletonPersistent<GameManager> {
+    public string bundleId;
+}
